@@ -313,6 +313,7 @@ namespace VirtualTourCreator
             {
                 // TrackBar.Value throws when the value is outside Minimum to Maximum.
                 TBMapScale.Value = val;
+                refreshView();
             }
 
             for (int i = 4; i < lines.Count; i++)

@@ -19,10 +19,22 @@ namespace VirtualTourCreator
         public static string getNewDocumentDir()
         {
             string docPath = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            return getNewCustomDir(docPath);
+        }
+
+        //新規VTドキュメント作成場所をデスクトップに作るときのパスを返す
+        public static string getNewDesktopDir()
+        {
+            return getNewCustomDir(System.Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+        }
+
+        //新規VTドキュメント作成場所を指定フォルダの下に作るときのパスを返す
+        public static string getNewCustomDir(string parentDir)
+        {
             DateTime date = DateTime.Now;
             // Each date part is shifted into its own decimal digits, e.g. 2024-03-05 14:07:09
             // gives VT_20240305140709; the product needs long arithmetic.
-            return docPath + "\\VT_" + (date.Year * 10000000000
+            return parentDir + "\\VT_" + (date.Year * 10000000000
                 + date.Month * 100000000
                 + date.Day * 1000000
                 + date.Hour * 10000
