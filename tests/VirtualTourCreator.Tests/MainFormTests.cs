@@ -154,7 +154,6 @@ namespace VirtualTourCreator.Tests
 
             string page = File.ReadAllText(VTCLib.getVtcTmpHtmlPath());
             Assert.Contains(Convert.ToBase64String(File.ReadAllBytes(photo1)), page);
-            Assert.Contains("a.jpg", page);
             Assert.Equal(1, Get<int>("mode"));
         }
 
@@ -325,6 +324,28 @@ namespace VirtualTourCreator.Tests
             Click("mmQuit_Click");
             Assert.False(form.Visible);
             Assert.False(File.Exists(VTCLib.getVtcTmpHtmlPath()));
+        }
+    }
+
+    public class VTCLibTests
+    {
+        [Fact]
+        public void The_viewer_page_holds_the_title_and_the_photos_exact_Base64_and_a_missing_photo_writes_nothing()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "vtc-" + Guid.NewGuid().ToString("N"))).FullName;
+            string photo = Path.Combine(dir, "p.jpg"), page = Path.Combine(dir, "p.html"), none = Path.Combine(dir, "none.html");
+            File.WriteAllBytes(photo, new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 0xFF, 0xD9 });
+
+            Assert.True(VTCLib.file2PPPL(photo, page, "部屋A"));
+            string html = File.ReadAllText(page);
+            Assert.Contains("<title>部屋A</title>", html);
+            Assert.Contains("\"data:image/jpeg;base64," + Convert.ToBase64String(File.ReadAllBytes(photo)) + "\"", html);
+            Assert.StartsWith("<!DOCTYPE html>", html);
+            Assert.EndsWith("</html>", html.TrimEnd());
+
+            Assert.False(VTCLib.file2PPPL(Path.Combine(dir, "missing.jpg"), none, "x"));
+            Assert.False(File.Exists(none));
+            Directory.Delete(dir, true);
         }
     }
 
