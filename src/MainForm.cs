@@ -524,13 +524,13 @@ namespace VirtualTourCreator
         }
 
         //--------------------------------
-        private void createVT(string destDir)
+        private void createVT(string destDir, VTType vtType)
         {
             // Clears any blink colour so markers are not drawn with a white or black background in
             // the exported image.
             stopFlick();
             Directory.CreateDirectory(destDir + @"\data");
-            File.WriteAllText(destDir + @"\index.html", Resources.vtidx);
+            File.WriteAllText(destDir + @"\index.html", Resources.vtidx.Replace("{vtType}", vtType.ToString()));
             File.WriteAllText(destDir + @"\data\default.html", Resources.blankhtml);
 
             //save map
@@ -547,7 +547,11 @@ namespace VirtualTourCreator
             // The bitmap is drawn at the current on-screen scale, so the area coordinates below
             // are multiplied by bgRate to match it.
             PBBG.DrawToBitmap(bmp, new Rectangle(0, 0, PBBG.Width, PBBG.Height));
-            bmp.Save(destDir + @"\data\map.png", System.Drawing.Imaging.ImageFormat.Png);
+            // Saved through a FileStream, whose path Mono's MONO_IOMAP also maps, unlike GDI+'s own file I/O.
+            using (FileStream fs = new FileStream(destDir + @"\data\map.png", FileMode.Create))
+            {
+                bmp.Save(fs, System.Drawing.Imaging.ImageFormat.Png);
+            }
             foreach (PictureBox pbx in pointDisps)
             {
                 pbx.Show();
@@ -585,10 +589,17 @@ namespace VirtualTourCreator
         //----------------------------------
         private void btCreateVT_Click(object sender, EventArgs e)
         {
-            // Opens the new output folder in Explorer once the export is written.
-            string newDir = VTCLib.getNewDocumentDir();
-            createVT(newDir);
-            System.Diagnostics.Process.Start(newDir);
+            using (FormBuildSettings dlg = new FormBuildSettings())
+            {
+                // Exports only when the output settings dialog ends with OK.
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    // Opens the new output folder in Explorer once the export is written.
+                    string newDir = dlg.outputInfo.destDir;
+                    createVT(newDir, dlg.outputInfo.vtType);
+                    System.Diagnostics.Process.Start(newDir);
+                }
+            }
         }
 
         //---------------------------

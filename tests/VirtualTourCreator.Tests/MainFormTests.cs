@@ -57,16 +57,14 @@ namespace VirtualTourCreator.Tests
         protected string Hint { get { Click("TMFlicker_Tick"); return Get<TextBox>("tbHints").Text; } }
         protected string[] Hints => Get<string[]>("hints");
 
-        /// <summary>Answers the next modal dialog the way a user does: the callback fills it in, then its accept button is pressed.</summary>
-        protected void AnswerNextDialog(Action<Form> fill)
+        /// <summary>Answers the next modal dialog, once it is open, the way the callback clicks it.</summary>
+        internal static void AnswerNextDialog(Action<Form> answer)
         {
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 timer.Dispose();
-                Form dialog = Application.OpenForms.Cast<Form>().Last(f => f.Modal);
-                fill(dialog);
-                dialog.AcceptButton?.PerformClick();
+                answer(Application.OpenForms.Cast<Form>().Last(f => f.Modal));
             };
             timer.Start();
         }
@@ -74,7 +72,7 @@ namespace VirtualTourCreator.Tests
         protected void AnswerFileDialog(string dialogField, string path)
         {
             Get<FileDialog>(dialogField).FileName = path;
-            AnswerNextDialog(d => { });
+            AnswerNextDialog(d => d.AcceptButton.PerformClick());
         }
 
         /// <summary>A map click at (x, y) in PBBG's own pixels: the handler reads the real mouse position.</summary>
@@ -293,6 +291,78 @@ namespace VirtualTourCreator.Tests
         }
 
         [Fact]
+        public void Create_virtual_tour_exports_into_the_folder_and_layout_chosen_in_the_output_settings()
+        {
+            Call("setMapPicture", map);
+            Get<TrackBar>("TBMapScale").Value = 10;
+            Click("trackBar1_Scroll");
+            Call("addPoint", 10, 20, photo1, 0);
+            Call("addPoint", 90, 40, photo2, 4);
+            Call("addPoint", 150, 80, photo1, 7);
+            AnswerNextDialog(d =>
+            {
+                Dialog.Set(d, "rbVTTypeVertical", "Checked", true);
+                Dialog.Set(d, "rbOutputToCustomDir", "Checked", true);
+                Dialog.Set(d, "tbOutputTo", "Text", dir);
+                Dialog.Click(d, "btExecCreateVT");
+            });
+            try
+            {
+                Click("btCreateVT_Click");
+            }
+            catch (TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception)
+            {
+                // Mono cannot shell-open the new folder; the export is written before that.
+            }
+
+            string tour = Assert.Single(Directory.GetDirectories(dir, "VT_*"));
+            string index = File.ReadAllText(Path.Combine(tour, "index.html"));
+            Assert.Contains("<body class=\"VTVertical\">", index);
+            Assert.Contains("name=\"mapView\" title=\"Map\" src=\"data/map.html\"", index);
+            Assert.Contains("name=\"mainView\" title=\"360° View\" src=\"data/default.html\"", index);
+            Assert.Contains("<p>", File.ReadAllText(Path.Combine(tour, "data", "default.html")));
+            using (var png = new Bitmap(Path.Combine(tour, "data", "map.png")))
+            {
+                Assert.Equal(new Size(400, 200), png.Size);
+            }
+            var areas = File.ReadAllLines(Path.Combine(tour, "data", "map.html")).Where(l => l.Contains("<area")).Select(l => l.Trim());
+            Assert.Equal(new[]
+            {
+                "<area shape=\"circle\" coords=\"20,40, 16\" href=\"0.html\" target=\"mainView\" />",
+                "<area shape=\"circle\" coords=\"180,80, 16\" href=\"1.html\" target=\"mainView\" />",
+                "<area shape=\"circle\" coords=\"300,160, 16\" href=\"2.html\" target=\"mainView\" />",
+            }, areas);
+            Assert.Contains(Convert.ToBase64String(File.ReadAllBytes(photo2)), File.ReadAllText(Path.Combine(tour, "data", "1.html")));
+            Assert.Equal(new[] { "0.html", "1.html", "2.html", "default.html", "map.html", "map.png" },
+                Directory.GetFiles(Path.Combine(tour, "data")).Select(Path.GetFileName).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void Each_layout_marks_the_index_page_for_its_frame_arrangement()
+        {
+            Call("setMapPicture", map);
+            foreach (VTType type in Enum.GetValues(typeof(VTType)))
+            {
+                string tour = Path.Combine(dir, type.ToString());
+                Call("createVT", tour, type);
+                string index = File.ReadAllText(Path.Combine(tour, "index.html"));
+                Assert.Contains("<body class=\"" + type + "\">", index);
+            }
+            string css = File.ReadAllText(Path.Combine(dir, "VTMixed", "index.html"));
+            Assert.Contains(".VTVertical { flex-direction: column; }", css);
+            Assert.Contains("@media (orientation: portrait) { .VTMixed { flex-direction: column; } }", css);
+        }
+
+        [Fact]
+        public void Closing_the_output_settings_without_create_exports_nothing()
+        {
+            Call("setMapPicture", map);
+            AnswerNextDialog(d => d.Close());
+            Click("btCreateVT_Click");
+            Assert.Empty(Directory.GetDirectories(dir));
+        }
+
+        [Fact]
         public void RemovePoint_past_the_end_removes_nothing()
         {
             Call("setMapPicture", map);
@@ -324,6 +394,63 @@ namespace VirtualTourCreator.Tests
             Click("mmQuit_Click");
             Assert.False(form.Visible);
             Assert.False(File.Exists(VTCLib.getVtcTmpHtmlPath()));
+        }
+    }
+
+    /// <summary>Reaches a form's private controls by name.</summary>
+    static class Dialog
+    {
+        static Control Find(Form form, string name) => form.Controls.Find(name, true).Single();
+        internal static void Set(Form form, string name, string property, object value) =>
+            Find(form, name).GetType().GetProperty(property).SetValue(Find(form, name), value);
+        internal static void Click(Form form, string name) => ((Button)Find(form, name)).PerformClick();
+    }
+
+    public class FormBuildSettingsTests
+    {
+        static VTInfo Create(FormBuildSettings form, string output, string customDir = "")
+        {
+            Dialog.Set(form, output, "Checked", true);
+            Dialog.Set(form, "tbOutputTo", "Text", customDir);
+            Dialog.Click(form, "btExecCreateVT");
+            return form.outputInfo;
+        }
+
+        [Fact]
+        public void The_output_goes_to_a_new_VT_folder_under_documents_desktop_or_the_chosen_folder()
+        {
+            string custom = Path.GetTempPath();
+            var cases = new[]
+            {
+                ("rbOutputToDocument", Environment.GetFolderPath(Environment.SpecialFolder.Personal)),
+                ("rbOutputToDesktop", Environment.GetFolderPath(Environment.SpecialFolder.Desktop)),
+                ("rbOutputToCustomDir", custom),
+            };
+            foreach (var (button, parent) in cases)
+            {
+                using (var form = new FormBuildSettings())
+                {
+                    form.Show();
+                    VTInfo info = Create(form, button, custom);
+                    Assert.Matches("^" + System.Text.RegularExpressions.Regex.Escape(parent + "\\VT_") + "[0-9]{14}$", info.destDir);
+                    Assert.Equal(VTType.VTHorizontal, info.vtType);
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            }
+        }
+
+        [Fact]
+        public void A_chosen_folder_that_has_gone_keeps_the_dialog_open_with_a_warning()
+        {
+            using (var form = new FormBuildSettings())
+            {
+                form.Show();
+                string warning = null;
+                MainFormTests.AnswerNextDialog(d => { warning = d.Text; d.Close(); });
+                Assert.Null(Create(form, "rbOutputToCustomDir", Path.Combine(Path.GetTempPath(), "gone-" + Guid.NewGuid().ToString("N"))));
+                Assert.Equal("出力先エラー", warning);
+                Assert.True(form.Visible);
+            }
         }
     }
 
