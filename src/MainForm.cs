@@ -534,7 +534,7 @@ namespace VirtualTourCreator
             File.WriteAllText(destDir + @"\data\default.html", Resources.blankhtml);
 
             //save map
-            Bitmap bmp = new Bitmap(PBBG.Width, PBBG.Height);
+            using Bitmap bmp = new Bitmap(PBBG.Width, PBBG.Height);
             for (int i = 0; i < points.Count; i++)
             {
                 // Icon 0 is left out of the exported map image. Its markers are hidden only while

@@ -58,7 +58,7 @@ namespace VirtualTourCreator
             try
             {
                 // FileMode.Create truncates an existing file at destPath.
-                StreamWriter sw = new StreamWriter(new FileStream(destPath, FileMode.Create, FileAccess.Write), Encoding.UTF8);
+                using StreamWriter sw = new StreamWriter(new FileStream(destPath, FileMode.Create, FileAccess.Write), Encoding.UTF8);
                 // Output is template part 1, title, part 2, the picture as Base64, part 3; this
                 // order places the title and image in the page.
                 sw.Write(Properties.Resources.PPPL_1);
