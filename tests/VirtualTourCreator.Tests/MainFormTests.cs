@@ -181,8 +181,11 @@ namespace VirtualTourCreator.Tests
             Assert.Equal(Get<string>("tmpSrcPath"), p.filePath);
             Assert.Equal(0, Get<int>("pntCursor"));
             Assert.Equal(0, Get<int>("mode"));
+            // The live timer may already have ticked; of two ticks, one paints and one clears.
             Click("TMFlicker_Tick");
-            Assert.Equal(Color.White, Markers[0].BackColor);
+            var first = Markers[0].BackColor;
+            Click("TMFlicker_Tick");
+            Assert.Equal(new[] { Color.Transparent, Color.White }, new[] { first, Markers[0].BackColor }.OrderBy(c => c.A));
         }
 
         [Fact]
