@@ -31,7 +31,7 @@ namespace VirtualTourCreator
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.webView21 = new Microsoft.Web.WebView2.WinForms.WebView2();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btOpenMap = new System.Windows.Forms.Button();
             this.LBFiles = new System.Windows.Forms.ListBox();
             this.dlgFolderPicker = new System.Windows.Forms.FolderBrowserDialog();
             this.TBFolder = new System.Windows.Forms.TextBox();
@@ -92,16 +92,16 @@ namespace VirtualTourCreator
             this.webView21.TabIndex = 0;
             this.webView21.ZoomFactor = 1D;
             // 
-            // button1
+            // btOpenMap
             // 
-            this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.button1.Location = new System.Drawing.Point(360, 32);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(152, 32);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "マップ画像を選択";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btOpenMap.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btOpenMap.Location = new System.Drawing.Point(360, 32);
+            this.btOpenMap.Name = "btOpenMap";
+            this.btOpenMap.Size = new System.Drawing.Size(152, 32);
+            this.btOpenMap.TabIndex = 1;
+            this.btOpenMap.Text = "マップ画像を選択";
+            this.btOpenMap.UseVisualStyleBackColor = true;
+            this.btOpenMap.Click += new System.EventHandler(this.btOpenMap_Click);
             // 
             // LBFiles
             // 
@@ -172,7 +172,7 @@ namespace VirtualTourCreator
             this.TBMapScale.Name = "TBMapScale";
             this.TBMapScale.Size = new System.Drawing.Size(280, 45);
             this.TBMapScale.TabIndex = 8;
-            this.TBMapScale.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+            this.TBMapScale.Scroll += new System.EventHandler(this.TBMapScale_Scroll);
             // 
             // dlgOpenBG
             // 
@@ -441,7 +441,7 @@ namespace VirtualTourCreator
             this.Controls.Add(this.BTPickFolder);
             this.Controls.Add(this.TBFolder);
             this.Controls.Add(this.LBFiles);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btOpenMap);
             this.Controls.Add(this.webView21);
             this.Controls.Add(this.mainMenu);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -469,7 +469,7 @@ namespace VirtualTourCreator
         #endregion
 
         private Microsoft.Web.WebView2.WinForms.WebView2 webView21;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btOpenMap;
         private System.Windows.Forms.ListBox LBFiles;
         private System.Windows.Forms.FolderBrowserDialog dlgFolderPicker;
         private System.Windows.Forms.TextBox TBFolder;

@@ -29,7 +29,7 @@ namespace VirtualTourCreator
         /// </summary>
         int mode = 0;
         string tmpSrcPath = "";
-        FormHELP form = new FormHELP();
+        FormHELP formHelp = new FormHELP();
         /// <summary>
         /// Indexed by mode (0 to 2). Index 10 is shown while no map is loaded, and the empty
         /// entries keep it at that position.
@@ -62,7 +62,7 @@ namespace VirtualTourCreator
         }
 
         //--------------------
-        private void button1_Click(object sender, EventArgs e)
+        private void btOpenMap_Click(object sender, EventArgs e)
         {
             if (dlgOpenBG.ShowDialog() == DialogResult.OK)
             {
@@ -186,7 +186,7 @@ namespace VirtualTourCreator
             }
         }
 
-        private void trackBar1_Scroll(object sender, EventArgs e)
+        private void TBMapScale_Scroll(object sender, EventArgs e)
         {
             refreshView();
         }
@@ -665,7 +665,7 @@ namespace VirtualTourCreator
         //--------------------------------
         private void tsHelp_Click(object sender, EventArgs e)
         {
-            form.Show();
+            formHelp.Show();
         }
     }
 }

@@ -104,7 +104,7 @@ namespace VirtualTourCreator.Tests
         {
             Get<TrackBar>("TBMapScale").Value = 10;
             AnswerFileDialog("dlgOpenBG", map);
-            Click("button1_Click");
+            Click("btOpenMap_Click");
 
             var pbbg = Get<PictureBox>("PBBG");
             Assert.Equal(new Size(200, 100), pbbg.Image.Size);
@@ -123,7 +123,7 @@ namespace VirtualTourCreator.Tests
             foreach (var (value, expected) in new[] { (10, 2.0), (-10, 0.5), (-30, 0.125), (0, 1.0) })
             {
                 slider.Value = value;
-                Click("trackBar1_Scroll");
+                Click("TBMapScale_Scroll");
                 double rate = Get<double>("bgRate");
                 Assert.Equal(expected, rate, 6);
                 Assert.Equal((int)Math.Ceiling(200 * rate), pbbg.Width);
@@ -171,7 +171,7 @@ namespace VirtualTourCreator.Tests
         {
             Call("setMapPicture", map);
             Get<TrackBar>("TBMapScale").Value = 10;
-            Click("trackBar1_Scroll");
+            Click("TBMapScale_Scroll");
             SelectPhoto(photo1);
             Get<RadioButton[]>("icoButtons")[3].Checked = true;
             ClickMap(120, 60);
@@ -255,7 +255,7 @@ namespace VirtualTourCreator.Tests
             Call("addPoint", 10, 20, photo1, 0);
             Call("addPoint", 150, 90, photo2, 9);
             Get<TrackBar>("TBMapScale").Value = -10;
-            Click("trackBar1_Scroll");
+            Click("TBMapScale_Scroll");
             string vtc = Path.Combine(dir, "layout.vtc");
             AnswerFileDialog("dlgSaveVTC", vtc);
             Click("mmSaveToVTCFile_Click");
@@ -281,7 +281,7 @@ namespace VirtualTourCreator.Tests
             string vtc = Path.Combine(dir, "empty.vtc");
             Call("saveToVtcFile", vtc);
             Get<TrackBar>("TBMapScale").Value = 0;
-            Click("trackBar1_Scroll");
+            Click("TBMapScale_Scroll");
 
             Call("loadFromVTCFile", vtc);
             Assert.Equal(400, Get<PictureBox>("PBBG").Width);
@@ -298,7 +298,7 @@ namespace VirtualTourCreator.Tests
         {
             Call("setMapPicture", map);
             Get<TrackBar>("TBMapScale").Value = 10;
-            Click("trackBar1_Scroll");
+            Click("TBMapScale_Scroll");
             Call("addPoint", 10, 20, photo1, 0);
             Call("addPoint", 90, 40, photo2, 4);
             Call("addPoint", 150, 80, photo1, 7);
@@ -379,7 +379,7 @@ namespace VirtualTourCreator.Tests
         public void Help_opens_again_after_it_is_closed()
         {
             Click("tsHelp_Click");
-            var help = Get<FormHELP>("form");
+            var help = Get<FormHELP>("formHelp");
             Assert.True(help.Visible);
             help.Close();
             Assert.False(help.Visible);
