@@ -63,7 +63,7 @@ namespace VirtualTourCreator
 			// バーチャルツアーのレイアウト
 			if(rbVTTypeHorizontal.Checked == true)
 			{
-				layout = VTType.VTHorizontal;;
+				layout = VTType.VTHorizontal;
 			}
 			else if(rbVTTypeVertical.Checked == true)
 			{

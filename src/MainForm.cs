@@ -290,8 +290,7 @@ namespace VirtualTourCreator
         //-------------------------
         private void loadFromVTCFile(string srcPath)
         {
-            List<string> lines = new List<string>();
-            lines = File.ReadAllLines(srcPath).ToList<string>();
+            List<string> lines = File.ReadAllLines(srcPath).ToList();
             // Files with fewer than four lines are ignored and leave the current layout unchanged.
             if (lines.Count < 4)
             {
