@@ -404,8 +404,11 @@ namespace VirtualTourCreator.Tests
     static class Dialog
     {
         static Control Find(Form form, string name) => form.Controls.Find(name, true).Single();
-        internal static void Set(Form form, string name, string property, object value) =>
-            Find(form, name).GetType().GetProperty(property).SetValue(Find(form, name), value);
+        internal static void Set(Form form, string name, string property, object value)
+        {
+            Control control = Find(form, name);
+            control.GetType().GetProperty(property).SetValue(control, value);
+        }
         internal static void Click(Form form, string name) => ((Button)Find(form, name)).PerformClick();
     }
 
